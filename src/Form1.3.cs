@@ -516,7 +516,7 @@ namespace Breath_of_Fire__GBA_SNES__Editor
                         writer.Write((byte)(byte0Chest2NUD.Value - 16));
                         writer.Write((byte)(byte1Chest2NUD.Value - 16));
                         writer.Write((byte)(byte2Chest2NUD.Value - 16));
-                        writer.Write((byte)byte3Chest2NUD.Value);
+                        writer.Write((byte)(byte3Chest2NUD.Value - 16));
                         writer.Write((byte)0x30);
 
                         writer.BaseStream.Position = offset - 39;

@@ -481,5 +481,82 @@ MessageBox.Show("Found a match for your name.\n\nAs long as you used one of the 
 			var opnForm = new EnemyListForm();
 			opnForm.Show();
 		}
+
+/// <summary>
+/// Same checks, encoding and search as the spell search, for equipment records: the cost word at
+/// +9 from the name, who at +12, weight at +14 and power at +15. Open_Click enables the text box
+/// for the USA SNES edition only. A miss or an error resets the fields as Open_Click does.
+/// </summary>
+private void nameSearchEquipmentBtn_Click(object sender, EventArgs e)
+{
+    if(String.IsNullOrEmpty(textBox1.Text))
+    {
+        MessageBox.Show("Open your Breath of Fire ROM first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+    }
+    if(String.IsNullOrEmpty(nameSearchWeaponTxtBox.Text))
+    {
+        MessageBox.Show("Enter a name first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+    }
+    nameSearchWeaponTxtBox.Text = nameSearchWeaponTxtBox.Text.PadRight(nameSearchWeaponTxtBox.MaxLength, ' ');
+    NumericUpDown[] name = { nameSearchEquipment1NUD, nameSearchEquipment2NUD, nameSearchEquipment3NUD, nameSearchEquipment4NUD,
+        nameSearchEquipment5NUD, nameSearchEquipment6NUD, nameSearchEquipment7NUD, nameSearchEquipment8NUD };
+    try
+    {
+        var list = Encoding.ASCII.GetBytes(nameSearchWeaponTxtBox.Text.ToCharArray()).Select(v => Convert.ToUInt64(v)).ToList();
+        for (int n = 0; n < name.Length; n++)
+        {
+            name[n].Value = Convert.ToDecimal(list[n]);
+        }
+    }
+    catch
+    {
+        MessageBox.Show("Something went wrong.  You can try a different name.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        ResetEquipmentSearch(name);
+        return;
+    }
+    // The game's text code, as in the spell search: capitals +128, lower case +32, and padding
+    // spaces from the third character on become 0.
+    for (int n = 0; n < name.Length; n++)
+    {
+        if(name[n].Value > 64 && name[n].Value < 91) { name[n].Value += 128; }
+        if(name[n].Value > 96 && name[n].Value < 123) { name[n].Value += 32; }
+        if(n > 1 && name[n].Value == 32) { name[n].Value = 0; }
+    }
+    byte[] NTxt = name.Select(v => (byte)v.Value).ToArray();
+    var data = File.ReadAllBytes(ofd.FileName);
+    int index = PatternAt(data, NTxt, 0);
+    if (index < 0)
+    {
+        ResetEquipmentSearch(name);
+        MessageBox.Show("Didn't find a match.  You can try a different name.\n\nNote that the name you type in has to perfectly match the name in the ROM.\n\nKeep in mind that all of the names have to start with a capital letter (upper case).\n\nThe list of names I provided (when you click on the 'See list of names' button) are copied from guides I found on GameFAQs.  I corrected as many mistakes as I could, but may have missed some.  You can try looking at different guides to see if you can find a different spelling.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+    }
+    using (BinaryReader readBin = new BinaryReader(File.OpenRead(ofd.FileName)))
+    {
+        readBin.BaseStream.Position = index + 9;
+        equipmentCostNUD.Value = readBin.ReadUInt16();
+        readBin.BaseStream.Position = index + 12;
+        equipmentWhoNUD.Value = readBin.ReadByte();
+        readBin.BaseStream.Position = index + 14;
+        equipmentWeightNUD.Value = readBin.ReadByte();
+        readBin.BaseStream.Position = index + 15;
+        equipmentPowerNUD.Value = readBin.ReadByte();
+    }
+    // Patch1 writes cost at this address, who at +3, weight at +5 and power at +6.
+    weaponROMaddrTxtBox.Text = (index + 9).ToString("X6");
+    MessageBox.Show("Found a match for your name.\n\nAs long as you used one of the names from the 'See list of names' button, or are sure you entered the correct name, it should be safe to edit the stats.\n\nRemember that you will need to click the 'Patch' button every time you find a match and edit the stats.", "Found a match", MessageBoxButtons.OK, MessageBoxIcon.Information);
+}
+
+private void ResetEquipmentSearch(NumericUpDown[] name)
+{
+    weaponROMaddrTxtBox.Text = "";
+    equipmentPowerNUD.Value = 0;
+    equipmentWeightNUD.Value = 0;
+    equipmentWhoNUD.Value = 0;
+    equipmentCostNUD.Value = 0;
+    foreach (var n in name) { n.Value = 0; }
+}
     }
 }
