@@ -40,10 +40,18 @@ public sealed class Ui : IDisposable
             if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
     }
 
+    /// <summary>Whether the control shows once its tab is selected.</summary>
+    public bool Shown(string name)
+    {
+        var control = Get<Control>(name);
+        Reveal(control);
+        return control.Visible;
+    }
+
     /// <summary>
     /// Presses a button (or clicks a check box) and answers each dialog in turn: "OK", "Cancel",
-    /// "Open", or "Save:PATH" to type PATH into the save dialog. Unlisted dialogs get OK (Cancel
-    /// for a file dialog). Returns each dialog as "caption: text".
+    /// "Open", or "Save:PATH" to type PATH into the save dialog. Unlisted dialogs get OK, else Yes,
+    /// else Cancel. Returns each message as "caption: text".
     /// </summary>
     public List<string> Press(string control, params string[] answers)
     {
@@ -60,16 +68,20 @@ public sealed class Ui : IDisposable
                 {
                     if (f == Form || f is EnemyListForm || !handled.Add(f)) continue;
                     var text = f.GetType().GetField("msgbox_text", Private)?.GetValue(f);
-                    seen.Add(f.Text + (text == null ? "" : ": " + text));
+                    if (text != null) seen.Add(f.Text + ": " + text);
                     var buttons = All(f).OfType<Button>().ToList();
-                    string answer = queue.Count > 0 ? queue.Dequeue() : buttons.Any(b => b.Text == "OK") ? "OK" : "Cancel";
+                    string answer = queue.Count > 0 ? queue.Dequeue()
+                        : new[] { "OK", "Yes", "Cancel" }.First(a => buttons.Any(b => b.Text == a));
                     if (answer.StartsWith("Save:"))
                     {
                         var label = All(f).OfType<Label>().First(l => l.Text == "File name:");
                         All(f).OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = answer.Substring(5);
                         answer = "Save";
                     }
-                    buttons.First(b => b.Text == answer).PerformClick();
+                    // Pressed after the tick returns, so that a dialog which this press opens
+                    // gets its own tick.
+                    var press = buttons.First(b => b.Text == answer);
+                    f.BeginInvoke((Action)press.PerformClick);
                 }
             };
             timer.Start();
