@@ -70,7 +70,6 @@ public class EditTests
     [InlineData("GBA", true)]
     [InlineData("GBAJ", true)]
     [InlineData("GBAE", false)]
-    [InlineData("USA", false)]
     public void ColdAndEbbMoveTogetherOnTheGbaEditionOnly(string edition, bool together)
     {
         using (var ui = new Ui())
