@@ -533,17 +533,11 @@ private void nameSearchEquipmentBtn_Click(object sender, EventArgs e)
         MessageBox.Show("Didn't find a match.  You can try a different name.\n\nNote that the name you type in has to perfectly match the name in the ROM.\n\nKeep in mind that all of the names have to start with a capital letter (upper case).\n\nThe list of names I provided (when you click on the 'See list of names' button) are copied from guides I found on GameFAQs.  I corrected as many mistakes as I could, but may have missed some.  You can try looking at different guides to see if you can find a different spelling.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         return;
     }
-    using (BinaryReader readBin = new BinaryReader(File.OpenRead(ofd.FileName)))
-    {
-        readBin.BaseStream.Position = index + 9;
-        equipmentCostNUD.Value = readBin.ReadUInt16();
-        readBin.BaseStream.Position = index + 12;
-        equipmentWhoNUD.Value = readBin.ReadByte();
-        readBin.BaseStream.Position = index + 14;
-        equipmentWeightNUD.Value = readBin.ReadByte();
-        readBin.BaseStream.Position = index + 15;
-        equipmentPowerNUD.Value = readBin.ReadByte();
-    }
+    // The stats come from the bytes already read for the search; the cost word is little-endian.
+    equipmentCostNUD.Value = data[index + 9] | data[index + 10] << 8;
+    equipmentWhoNUD.Value = data[index + 12];
+    equipmentWeightNUD.Value = data[index + 14];
+    equipmentPowerNUD.Value = data[index + 15];
     // Patch1 writes cost at this address, who at +3, weight at +5 and power at +6.
     weaponROMaddrTxtBox.Text = (index + 9).ToString("X6");
     MessageBox.Show("Found a match for your name.\n\nAs long as you used one of the names from the 'See list of names' button, or are sure you entered the correct name, it should be safe to edit the stats.\n\nRemember that you will need to click the 'Patch' button every time you find a match and edit the stats.", "Found a match", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -123,13 +123,3 @@ public class EditTests
         }
     }
 }
-
-static class Bytes
-{
-    public static byte[] Slice(this byte[] data, int at, int count)
-    {
-        var part = new byte[count];
-        System.Array.Copy(data, at, part, 0, count);
-        return part;
-    }
-}

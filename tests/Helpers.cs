@@ -173,3 +173,13 @@ public static class Rom
     public static byte[] Name(string name) => name.PadRight(8, '\0')
         .Select(c => (byte)(c >= 'A' && c <= 'Z' ? c + 128 : c >= 'a' && c <= 'z' ? c + 32 : c)).ToArray();
 }
+
+static class Bytes
+{
+    public static byte[] Slice(this byte[] data, int at, int count)
+    {
+        var part = new byte[count];
+        System.Array.Copy(data, at, part, 0, count);
+        return part;
+    }
+}
