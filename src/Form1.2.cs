@@ -77,6 +77,12 @@ namespace Breath_of_Fire__GBA_SNES__Editor
             testNUD.Value = 0;
             using (var file = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                // The markers below are read up to 0x81C8, so a shorter file is none of the editions.
+                if (file.BaseStream.Length < 0x81C8)
+                {
+                    MessageBox.Show("Could not tell which ROM you have.\n\nPlease try a different ROM.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 file.BaseStream.Position = 0x00007FC4;
                 // BinaryReader reads little-endian, so the bytes are reversed to make the
                 // constants below read in file order. For example, bytes 11 22 33 44 become

@@ -62,6 +62,7 @@ namespace Breath_of_Fire__GBA_SNES__Editor
             //stats and items
             byte[] rom = File.ReadAllBytes(file);
             BinaryWriter writer = new BinaryWriter(File.OpenWrite(file));
+            bool patchedAll = false; // set only once the loop below has passed its last write
 
             try
             {
@@ -1445,11 +1446,19 @@ namespace Breath_of_Fire__GBA_SNES__Editor
                     }
 
                     #endregion menu items
+                    patchedAll = true;
                 }
             }
             finally
             {
                 writer?.Dispose();
+            }
+
+            // A missing pattern ends the loop at its 'continue', and the writes after it are skipped.
+            if (!patchedAll)
+            {
+                MessageBox.Show("Something went wrong.\n\nThe editor couldn't find at least one of the patterns it was looking for, so it stopped there, and the values after it were not patched.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
 

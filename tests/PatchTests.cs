@@ -45,6 +45,17 @@ public class PatchTests
     }
 
     [Fact]
+    public void APatternMissingFromTheImageIsReportedNotFinished()
+    {
+        using (var ui = new Ui())
+        {
+            ui.Open(Rom.Build(ui.Form, "USA", leaveOut: "enemyExpGPPattern"));
+            var seen = ui.Press("Patch1", "OK", "OK");
+            Assert.StartsWith("Error: Something went wrong.", seen.Last());
+        }
+    }
+
+    [Fact]
     public void CancelLeavesTheFileUntouched()
     {
         using (var ui = new Ui())
