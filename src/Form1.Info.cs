@@ -63,7 +63,7 @@ namespace Breath_of_Fire__GBA_SNES__Editor
 
         private void listMagicTypesBtn_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(string.Join("\n", integers.Select(s => s.Value.ToString("X2") + " = " + s.Key)), "Spell type numbers (hex)", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(string.Join("\n", spellTypeNumbers.Select(s => s.Value.ToString("X2") + " = " + s.Key)), "Spell type numbers (hex)", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void listWeaponNamesBtn_Click(object sender, EventArgs e)

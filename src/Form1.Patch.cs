@@ -41,9 +41,9 @@ namespace Breath_of_Fire__GBA_SNES__Editor
 
                 // Set the filename of the SaveFileDialog to be the same as the OpenFileDialog filename.
                 sfd.FileName = Path.GetFileName(ofd.FileName);
-                string fnwoe = Path.GetFileNameWithoutExtension(sfd.FileName);
+                string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(sfd.FileName);
                 string ext = Path.GetExtension(sfd.FileName);
-                sfd.FileName = fnwoe + " Patched" + ext;
+                sfd.FileName = fileNameWithoutExtension + " Patched" + ext;
                 
                 dr = sfd.ShowDialog();
                 if (dr != DialogResult.OK || sfd.FileName == ofd.FileName) // eg: cancel or same
@@ -1192,27 +1192,27 @@ namespace Breath_of_Fire__GBA_SNES__Editor
 
 
                     writer.BaseStream.Position = offset - 368; //flare
-                    int val = integers[(string)flareCombo.SelectedItem];
+                    int val = spellTypeNumbers[(string)flareCombo.SelectedItem];
                     writer.Write((byte)val);
 
                     writer.BaseStream.Position = offset - 334; //cold
-                    int val2 = integers[(string)coldCombo.SelectedItem];
+                    int val2 = spellTypeNumbers[(string)coldCombo.SelectedItem];
                     writer.Write((byte)val2);
 
                     writer.BaseStream.Position = offset - 351; //spark
-                    int val3 = integers[(string)sparkCombo.SelectedItem];
+                    int val3 = spellTypeNumbers[(string)sparkCombo.SelectedItem];
                     writer.Write((byte)val3);
 
                     writer.BaseStream.Position = offset + 448; //bomb
-                    int val4 = integers[(string)bombCombo.SelectedItem];
+                    int val4 = spellTypeNumbers[(string)bombCombo.SelectedItem];
                     writer.Write((byte)val4);
 
                     writer.BaseStream.Position = offset - 317; //35
-                    int val5 = integers[(string)threeFiveCombo.SelectedItem];
+                    int val5 = spellTypeNumbers[(string)threeFiveCombo.SelectedItem];
                     writer.Write((byte)val5);
 
                     writer.BaseStream.Position = offset - 742; // cure
-                    int val6 = integers[(string)cura1Combo.SelectedItem];
+                    int val6 = spellTypeNumbers[(string)cura1Combo.SelectedItem];
                     writer.Write((byte)val6);
 
                     #endregion
