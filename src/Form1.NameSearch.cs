@@ -32,11 +32,10 @@ private void nameSearchMagicBtn_Click(object sender, EventArgs e)
     nameSearchMagicTxtBox.Text = nameSearchMagicTxtBox.Text.PadRight(nameSearchMagicTxtBox.MaxLength, ' ');
             try
             {
-                string t = nameSearchMagicTxtBox.Text;
 // Encoding.ASCII turns any character outside 0–127 into '?' (63), so accented letters are searched
 // as question marks. With fewer than 8 bytes, list[7] throws and the catch block clears the
 // fields.
-var list = Encoding.ASCII.GetBytes(t.ToCharArray()).Select(v => Convert.ToUInt64(v)).ToList();
+var list = Encoding.ASCII.GetBytes(nameSearchMagicTxtBox.Text.ToCharArray()).Select(v => Convert.ToUInt64(v)).ToList();
 nameSearchMagic1NUD.Value = Convert.ToDecimal(list[0]);
 nameSearchMagic2NUD.Value = Convert.ToDecimal(list[1]);
 nameSearchMagic3NUD.Value = Convert.ToDecimal(list[2]);
@@ -161,15 +160,8 @@ nameSearchMagic8NUD.Value = Convert.ToDecimal(list[7]);
             {
                 nameSearchMagic8NUD.Value = 0;
             }
-            byte NUL1 = (byte)nameSearchMagic1NUD.Value;
-            byte NUL2 = (byte)nameSearchMagic2NUD.Value;
-            byte NUL3 = (byte)nameSearchMagic3NUD.Value;
-            byte NUL4 = (byte)nameSearchMagic4NUD.Value;
-            byte NUL5 = (byte)nameSearchMagic5NUD.Value;
-            byte NUL6 = (byte)nameSearchMagic6NUD.Value;
-            byte NUL7 = (byte)nameSearchMagic7NUD.Value;
-            byte NUL8 = (byte)nameSearchMagic8NUD.Value;
-            byte[] NTxt = new byte[] {NUL1, NUL2, NUL3, NUL4, NUL5, NUL6, NUL7, NUL8};
+            byte[] NTxt = new byte[] {(byte)nameSearchMagic1NUD.Value, (byte)nameSearchMagic2NUD.Value, (byte)nameSearchMagic3NUD.Value, (byte)nameSearchMagic4NUD.Value,
+                (byte)nameSearchMagic5NUD.Value, (byte)nameSearchMagic6NUD.Value, (byte)nameSearchMagic7NUD.Value, (byte)nameSearchMagic8NUD.Value};
             // find the position of the Name in the file
             var data = File.ReadAllBytes(ofd.FileName);
             // The whole image is already in data for the search; this second stream only fetches
@@ -295,8 +287,7 @@ private void nameSearchEnemyBtn_Click(object sender, EventArgs e)
     nameSearchEnemyTxtBox.Text = nameSearchEnemyTxtBox.Text.PadRight(nameSearchEnemyTxtBox.MaxLength, ' ');
             try
             {
-                string t = nameSearchEnemyTxtBox.Text;
-var list = Encoding.ASCII.GetBytes(t.ToCharArray()).Select(v => Convert.ToUInt64(v)).ToList();
+var list = Encoding.ASCII.GetBytes(nameSearchEnemyTxtBox.Text.ToCharArray()).Select(v => Convert.ToUInt64(v)).ToList();
 nameSearchEnemy1NUD.Value = Convert.ToDecimal(list[0]);
 nameSearchEnemy2NUD.Value = Convert.ToDecimal(list[1]);
 nameSearchEnemy3NUD.Value = Convert.ToDecimal(list[2]);
@@ -413,15 +404,8 @@ nameSearchEnemy8NUD.Value = Convert.ToDecimal(list[7]);
             {
                 nameSearchEnemy8NUD.Value = 0;
             }
-            byte NUL1 = (byte)nameSearchEnemy1NUD.Value;
-            byte NUL2 = (byte)nameSearchEnemy2NUD.Value;
-            byte NUL3 = (byte)nameSearchEnemy3NUD.Value;
-            byte NUL4 = (byte)nameSearchEnemy4NUD.Value;
-            byte NUL5 = (byte)nameSearchEnemy5NUD.Value;
-            byte NUL6 = (byte)nameSearchEnemy6NUD.Value;
-            byte NUL7 = (byte)nameSearchEnemy7NUD.Value;
-            byte NUL8 = (byte)nameSearchEnemy8NUD.Value;
-            byte[] NTxt = new byte[] {NUL1, NUL2, NUL3, NUL4, NUL5, NUL6, NUL7, NUL8};
+            byte[] NTxt = new byte[] {(byte)nameSearchEnemy1NUD.Value, (byte)nameSearchEnemy2NUD.Value, (byte)nameSearchEnemy3NUD.Value, (byte)nameSearchEnemy4NUD.Value,
+                (byte)nameSearchEnemy5NUD.Value, (byte)nameSearchEnemy6NUD.Value, (byte)nameSearchEnemy7NUD.Value, (byte)nameSearchEnemy8NUD.Value};
             // find the position of the Name in the file
             var data = File.ReadAllBytes(ofd.FileName);
             using (BinaryReader readBin = new BinaryReader(File.OpenRead(ofd.FileName)))

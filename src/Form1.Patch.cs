@@ -1192,28 +1192,22 @@ namespace Breath_of_Fire__GBA_SNES__Editor
 
 
                     writer.BaseStream.Position = offset - 368; //flare
-                    int val = spellTypeNumbers[(string)flareCombo.SelectedItem];
-                    writer.Write((byte)val);
+                    writer.Write((byte)spellTypeNumbers[(string)flareCombo.SelectedItem]);
 
                     writer.BaseStream.Position = offset - 334; //cold
-                    int val2 = spellTypeNumbers[(string)coldCombo.SelectedItem];
-                    writer.Write((byte)val2);
+                    writer.Write((byte)spellTypeNumbers[(string)coldCombo.SelectedItem]);
 
                     writer.BaseStream.Position = offset - 351; //spark
-                    int val3 = spellTypeNumbers[(string)sparkCombo.SelectedItem];
-                    writer.Write((byte)val3);
+                    writer.Write((byte)spellTypeNumbers[(string)sparkCombo.SelectedItem]);
 
                     writer.BaseStream.Position = offset + 448; //bomb
-                    int val4 = spellTypeNumbers[(string)bombCombo.SelectedItem];
-                    writer.Write((byte)val4);
+                    writer.Write((byte)spellTypeNumbers[(string)bombCombo.SelectedItem]);
 
                     writer.BaseStream.Position = offset - 317; //35
-                    int val5 = spellTypeNumbers[(string)threeFiveCombo.SelectedItem];
-                    writer.Write((byte)val5);
+                    writer.Write((byte)spellTypeNumbers[(string)threeFiveCombo.SelectedItem]);
 
                     writer.BaseStream.Position = offset - 742; // cure
-                    int val6 = spellTypeNumbers[(string)cura1Combo.SelectedItem];
-                    writer.Write((byte)val6);
+                    writer.Write((byte)spellTypeNumbers[(string)cura1Combo.SelectedItem]);
 
                     #endregion
                     #region magic damage
